@@ -1,0 +1,4 @@
+namespace ComSetting {
+    public class Xml {
+    }
+}
