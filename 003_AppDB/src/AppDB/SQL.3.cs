@@ -517,7 +517,7 @@ namespace AppDB
                 cm.CommandText = sb.ToString();
                 cm.Parameters.Add(ComDB.SQL.InputParam("@KeishoID", keishoID, DbType.Int64));
                 cm.Parameters.Add(ComDB.SQL.InputParam("@Meisho", meisho, DbType.String));
-                cm.Parameters.Add(ComDB.SQL.InputParam("@Hyojijun", hyojijun, DbType.Int64));
+                cm.Parameters.Add(ComDB.SQL.InputParam("@HyojiJun", hyojijun, DbType.Int64));
                 cm.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, DbType.Boolean));
                 cm.Parameters.Add(ComDB.SQL.InputParam("@TorokuYMD", torokuYMD, DbType.String));
                 cm.Parameters.Add(ComDB.SQL.InputParam("@TorokuHMS", torokuHMS, DbType.String));

@@ -336,7 +336,7 @@ namespace AppDB
 
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@KeishoID", keishoID, DbType.Int64));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@Meisho", meisho, DbType.String));
-                cmd.Parameters.Add(ComDB.SQL.InputParam("@Hyojijun", hyojijun, DbType.Int64));
+                cmd.Parameters.Add(ComDB.SQL.InputParam("@HyojiJun", hyojijun, DbType.Int64));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, DbType.Boolean));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@TorokuYMD", torokuYMD, DbType.String));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@TorokuHMS", torokuHMS, DbType.String));

@@ -415,7 +415,7 @@ namespace AppDB
                 _cmd.Parameters.Add(ComDB.SQL.InputParam("@Meisho", meisho, System.Data.DbType.String));
                 _cmd.Parameters.Add(ComDB.SQL.InputParam("@Tsusho", tsusho, System.Data.DbType.String));
                 _cmd.Parameters.Add(ComDB.SQL.InputParam("@Ryokin", ryokin, System.Data.DbType.Int64));
-                _cmd.Parameters.Add(ComDB.SQL.InputParam("@Hyojijun", hyojijun, System.Data.DbType.Int64));
+                _cmd.Parameters.Add(ComDB.SQL.InputParam("@HyojiJun", hyojijun, System.Data.DbType.Int64));
                 _cmd.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, System.Data.DbType.Boolean));
                 _cmd.Parameters.Add(ComDB.SQL.InputParam("@TorokuYMD", torokuYMD, System.Data.DbType.String));
                 _cmd.Parameters.Add(ComDB.SQL.InputParam("@TorokuHMS", torokuHMS, System.Data.DbType.String));
@@ -580,7 +580,7 @@ namespace AppDB
                     _cmd.Parameters.Add(ComDB.SQL.InputParam("@Meisho", meisho, System.Data.DbType.String));
                     _cmd.Parameters.Add(ComDB.SQL.InputParam("@Tsusho", tsusho, System.Data.DbType.String));
                     _cmd.Parameters.Add(ComDB.SQL.InputParam("@Ryokin", ryokin, System.Data.DbType.Int64));
-                    _cmd.Parameters.Add(ComDB.SQL.InputParam("@Hyojijun", hyojijun, System.Data.DbType.Int64));
+                    _cmd.Parameters.Add(ComDB.SQL.InputParam("@HyojiJun", hyojijun, System.Data.DbType.Int64));
                     _cmd.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, System.Data.DbType.Boolean));
                     _cmd.Parameters.Add(ComDB.SQL.InputParam("@KoshinYMD", koshinYMD, System.Data.DbType.String));
                     _cmd.Parameters.Add(ComDB.SQL.InputParam("@KoshinHMS", koshinHMS, System.Data.DbType.String));

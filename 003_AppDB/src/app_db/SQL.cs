@@ -12,7 +12,7 @@ namespace AppDB
     /// <summary>
     /// SQL関連クラス
     /// </summary>
-    public static class SQL
+    public static partial class SQL
     {
 
         /// <summary>

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Login
 {
-    public partial class FrmLogin : AppUI.MyForm
+    public partial class FrmLogin : AppUI.MySubForm
     {
         #region 定数
 
@@ -458,7 +458,7 @@ namespace Login
             lstLines.Add("[iniファイルパス]" + iniFilePath);
             lstLines.Add("[コネクションストリング]" + ComDB.SQL.ConnectionString);
 
-            ComUtil.File.SaveText(saveFilePath, ComConst.ENCODE.TYPE.UTF8, lstLines, false);
+            ComUtil.File.SaveText(saveFilePath, ComConst.ENCODE.TYPE.UTF_8, lstLines, false);
         }
         #endregion
 

@@ -8,7 +8,7 @@ namespace Menu
     /// <summary>
     /// メニュー機能クラスです。
     /// </summary>
-    public partial class FrmMenu : AppUI.MyForm
+    public partial class FrmMenu : AppUI.MySubForm
     {
         #region 定数
 
@@ -231,7 +231,7 @@ namespace Menu
                 this.SetBaseMessage("しばらくお待ちください。");
                 string mstMessage = "";
                 string mstCode = "";
-                if (!AppUtil.DemoData.RegistDemoData(LoginUserInfo.Data.UserID, out mstMessage, out mstCode)) {
+                if (!AppUtil.DemoData.RegistDemoData(LoginUserInfo.Data.UserID, ref mstMessage, ref mstCode)) {
                     this.SetBaseMessage(mstMessage, mstCode);
                     return;
                 }

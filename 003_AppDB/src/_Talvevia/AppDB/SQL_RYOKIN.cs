@@ -468,7 +468,7 @@ namespace AppDB
 
 				command.Parameters.Add(ComDB.SQL.InputParam("@RyokinBunruiID", result, DbType.Int64));
 				command.Parameters.Add(ComDB.SQL.InputParam("@Meisho", meisho, DbType.String));
-				command.Parameters.Add(ComDB.SQL.InputParam("@Hyojijun", hyojijun, DbType.Int64));
+				command.Parameters.Add(ComDB.SQL.InputParam("@HyojiJun", hyojijun, DbType.Int64));
 				command.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, DbType.Boolean));
 				command.Parameters.Add(ComDB.SQL.InputParam("@TorokuYMD", torokuYMD, DbType.String));
 				command.Parameters.Add(ComDB.SQL.InputParam("@TorokuHMS", torokuHMS, DbType.String));

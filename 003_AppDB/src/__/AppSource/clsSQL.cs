@@ -106,7 +106,7 @@ namespace AppDB
 
                 sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@RyokinBunruiID", ryokinBunruiID, DbType.Int64));
                 sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@Meisho", meisho, DbType.String));
-                sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@Hyojijun", hyojijun, DbType.Int64));
+                sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@HyojiJun", hyojijun, DbType.Int64));
                 sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, DbType.Boolean));
                 sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@TorokuYMD", torokuYMD, DbType.String));
                 sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@TorokuHMS", torokuHMS, DbType.String));
@@ -211,7 +211,7 @@ namespace AppDB
 
                 sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@SeibetsuID", seibetsuID, DbType.Int64));
                 sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@Meisho", meisho, DbType.String));
-                sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@Hyojijun", hyojijun, DbType.Int64));
+                sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@HyojiJun", hyojijun, DbType.Int64));
                 sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, DbType.Boolean));
                 sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@TorokuYMD", torokuYMD, DbType.String));
                 sqlCommand.Parameters.Add(ComDB.SQL.InputParam("@TorokuHMS", torokuHMS, DbType.String));

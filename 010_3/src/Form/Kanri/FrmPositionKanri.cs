@@ -19,7 +19,7 @@ namespace Kanri
     /// <remarks>
     /// ポジション管理画面クラス
     /// </remarks>
-    public partial class FrmPositionKanri : MyForm
+    public partial class FrmPositionKanri : MySubForm
     {
         #region クラス・画面名
 

@@ -12,7 +12,7 @@ namespace Kanri
     /// <summary>
     /// ユーザー・スタッフ管理画面。
     /// </summary>
-    public partial class FrmUserKanri : AppUI.MyForm
+    public partial class FrmUserKanri : AppUI.MySubForm
     {
         #region "クラス定数宣言"
 
@@ -1301,7 +1301,7 @@ namespace Kanri
             }
 
             // ファイル出力
-            if (!ComUtil.File.SaveText(filePath, ENCODE.TYPE.JAPAN_SHIFT_JIS, lines, true))
+            if (!ComUtil.File.SaveText(filePath, ENCODE.TYPE.SHIFT_JIS, lines, true))
             {
                 string message1 = "CSV出力に失敗しました。";
                 string message2 = filePath;

@@ -14,7 +14,7 @@ namespace ShokiIko
     /// <summary>
     /// 初期移行・一括取込を行うクラス
     /// </summary>
-    public partial class FrmShokiIko : MyForm
+    public partial class FrmShokiIko : MySubForm
     {
         #region メンバ変数
 

@@ -265,7 +265,7 @@ namespace AppDB {
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@Meisho", meisho, DbType.String));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@Tsusho", tsusho, DbType.String));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@KanrishaFlag", kanrishaFlag, DbType.Boolean));
-                cmd.Parameters.Add(ComDB.SQL.InputParam("@Hyojijun", hyojijun, DbType.Int64));
+                cmd.Parameters.Add(ComDB.SQL.InputParam("@HyojiJun", hyojijun, DbType.Int64));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, DbType.Boolean));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@TorokuYMD", torokuYMD, DbType.String));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@TorokuHMS", torokuHMS, DbType.String));
@@ -375,7 +375,7 @@ namespace AppDB {
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@Meisho", meisho, DbType.String));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@Tsusho", tsusho, DbType.String));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@Ryokin", ryokin, DbType.Int64));
-                cmd.Parameters.Add(ComDB.SQL.InputParam("@Hyojijun", hyojijun, DbType.Int64));
+                cmd.Parameters.Add(ComDB.SQL.InputParam("@HyojiJun", hyojijun, DbType.Int64));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, DbType.Boolean));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@TorokuYMD", torokuYMD, DbType.String));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@TorokuHMS", torokuHMS, DbType.String));

@@ -11,7 +11,7 @@ namespace Kanri
     /// <summary>
     /// 店舗管理画面
     /// </summary>
-    public class FrmTenpoKanri : AppUI.MyForm
+    public class FrmTenpoKanri : AppUI.MySubForm
     {
         #region 定数
 

@@ -309,7 +309,7 @@ namespace AppDB
                 //登録パラメータを追加
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@SeibetsuID", seibetsuID, System.Data.DbType.Int64));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@Meisho", meisho, System.Data.DbType.String));
-                cmd.Parameters.Add(ComDB.SQL.InputParam("@Hyojijun", hyojijun, System.Data.DbType.Int64));
+                cmd.Parameters.Add(ComDB.SQL.InputParam("@HyojiJun", hyojijun, System.Data.DbType.Int64));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, System.Data.DbType.Boolean));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@TorokuYMD", torokuYMD, System.Data.DbType.String));
                 cmd.Parameters.Add(ComDB.SQL.InputParam("@TorokuHMS", torokuHMS, System.Data.DbType.String));

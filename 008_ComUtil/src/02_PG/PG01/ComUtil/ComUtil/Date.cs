@@ -216,7 +216,7 @@ namespace ComUtil
         /// </summary>
         /// <param name="ymd">文字列</param>
         /// <returns>年月日型かどうか</returns>
-        public static Boolean IsYMD(string ymd)
+        public static Boolean IsYMD(this string ymd)
         {
             if (String.IsBlank(ymd))
             {
@@ -244,7 +244,7 @@ namespace ComUtil
         /// 年月日文字列をDateTimeへ変換
         /// </summary>
         /// <returns>型不正の場合はDateTimeの既定値</returns>
-        public static DateTime YmdToDateTime(string ymd)
+        public static DateTime YmdToDateTime(this string ymd)
         {
             var date = new DateTime();
             if (!IsYMD(ymd))
@@ -286,7 +286,7 @@ namespace ComUtil
         /// 年月日の"/"等を消す
         /// </summary>
         /// <param name="ymd">文字列</param>
-        public static string RemoveYMDDecorate(string ymd)
+        public static string RemoveYMDDecorate(this string ymd)
         {
             if (String.IsBlank(ymd))
             {

@@ -13,7 +13,7 @@ namespace ComUtil
         /// <summary>
         /// ファイルパスから画像へ変換
         /// </summary>
-        public static System.Drawing.Image FilePathToImage(string filePath)
+        public static System.Drawing.Image FilePathToImage(this string filePath)
         {
             System.Drawing.Image image = null;
             FileStream fs = null;
@@ -42,7 +42,7 @@ namespace ComUtil
         /// Image型からbyte[]型へ変換
         /// </summary>
         /// <param name="img">image</param>
-        public static Byte[] ImageToBytes(System.Drawing.Image img)
+        public static Byte[] ImageToBytes(this System.Drawing.Image img)
         {
             if (img == null)
             {
@@ -104,7 +104,7 @@ namespace ComUtil
         /// bytes[]型からBitmap型へ変換
         /// </summary>
         /// <param name="bytes">byte[]</param>
-        public static Bitmap BytesToBitmap(Byte[] bytes)
+        public static Bitmap BytesToBitmap(this Byte[] bytes)
         {
             if (bytes == null || bytes.Length == 0)
             {
@@ -123,7 +123,7 @@ namespace ComUtil
         /// <summary>
         /// ビットマップの比較
         /// </summary>
-        public static Boolean IsBitmapEquals(Bitmap bmp1, Bitmap bmp2)
+        public static Boolean IsBitmapEquals(this Bitmap bmp1, Bitmap bmp2)
         {
             if (bmp1 == null && bmp2 == null)
             {

@@ -21,7 +21,7 @@ namespace ComUtil
         /// </summary>
         /// <param name="num">long</param>
         /// <param name="digit">桁数</param>
-        public static string PaddingZero(Int64 num, Int32 digit)
+        public static string PaddingZero(this Int64 num, Int32 digit)
         {
             return string.Format("{0:D" + digit + "}", num);
         }

@@ -9,7 +9,7 @@ namespace ComUtil
     {
         #region 基本
 
-        public static Boolean IsBlank(string s)
+        public static Boolean IsBlank(this string s)
         {
             return (s == null || s.Equals(""));
         }
@@ -116,7 +116,7 @@ namespace ComUtil
         /// </summary>
         /// <param name="s">String(NULL可)</param>
         /// <returns>パースできるかどうか</returns>
-        public static Boolean IsInt( string s)
+        public static Boolean IsInt(this string s)
         {
             if ( IsBlank(s))
             {
@@ -131,7 +131,7 @@ namespace ComUtil
         /// </summary>
         /// <param name="s">String(NULL可)</param>
         /// <returns>パースできるかどうか</returns>
-        public static Boolean IsLong(string s)
+        public static Boolean IsLong(this string s)
         {
             if (IsBlank(s))
             {
@@ -189,7 +189,7 @@ namespace ComUtil
         /// </summary>
         /// <param name="s">String(NULL可)</param>
         /// <returns>NULLABLE long</returns>
-        public static Int64? ToNullableLong(string s)
+        public static Int64? ToNullableLong(this string s)
         {
             if (!IsLong(s))
             {
@@ -233,7 +233,7 @@ namespace ComUtil
         /// </summary>
         /// <param name="s">String(NULL可)</param>
         /// <returns>int, 変換できない場合は例外</returns>
-        public static Int32 ToInt(string s)
+        public static Int32 ToInt(this string s)
         {
             return Int32.Parse(s);
         }
@@ -243,7 +243,7 @@ namespace ComUtil
         /// </summary>
         /// <param name="s">String(NULL可)</param>
         /// <returns>long, 変換できない場合は例外</returns>
-        public static Int64 ToLong(string s)
+        public static Int64 ToLong(this string s)
         {
             return Int64.Parse(s);
         }
@@ -408,7 +408,7 @@ namespace ComUtil
         /// <summary>
         /// 文字列がブランクのとき、NULLを返却。
         /// </summary>
-        public static string BlankToNull(string s)
+        public static string BlankToNull(this string s)
         {
             if (IsBlank(s))
             {
@@ -488,7 +488,7 @@ namespace ComUtil
         /// 郵便番号上３桁を取得(デコレートされていてもされていなくても良い)
         /// </summary>
         /// <param name="s">前３桁・後４桁 区切り"-"</param>
-        public static string GetYubinBangoTop(string s)
+        public static string GetYubinBangoTop(this string s)
         {
             if (IsBlank(s))
             {
@@ -511,7 +511,7 @@ namespace ComUtil
         /// 郵便番号下４桁を取得(デコレートされていてもされていなくても良い)
         /// </summary>
         /// <param name="s">前３桁・後４桁 区切り"-"</param>
-        public static string GetYubinBangoBottom(string s)
+        public static string GetYubinBangoBottom(this string s)
         {
             if (IsBlank(s))
             {

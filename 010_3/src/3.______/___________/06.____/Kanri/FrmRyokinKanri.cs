@@ -13,7 +13,7 @@ using AppDB;
 namespace Kanri
 {
     // 料金管理
-    public partial class FrmRyokinKanri : MyForm
+    public partial class FrmRyokinKanri : MySubForm
     {
         #region 定数
 
@@ -878,7 +878,7 @@ namespace Kanri
             }
 
             // CSVファイルを出力する
-            if (!ComUtil.File.SaveText(filePath, ComConst.ENCODE.TYPE.SJIS, outputStrList, true))
+            if (!ComUtil.File.SaveText(filePath, ComConst.ENCODE.TYPE.SHIFT_JIS, outputStrList, true))
             {
                 string s1 = "CSV出力に失敗しました。";
                 string s2 = filePath;

@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SQLite;
 using ComDB;
-using ComDB.Row;
 using ComUtil;    
 
 namespace AppDB
@@ -541,7 +540,7 @@ namespace AppDB
                 dbCommand.Parameters.Add(ComDB.SQL.InputParam("@Meisho", meisho, DbType.String));
                 dbCommand.Parameters.Add(ComDB.SQL.InputParam("@Tsusho", tsusho, DbType.String));
                 dbCommand.Parameters.Add(ComDB.SQL.InputParam("@KanrishaFlag", kanrishaFlag, DbType.Boolean));
-                dbCommand.Parameters.Add(ComDB.SQL.InputParam("@Hyojijun", hyojijun, DbType.Int64));
+                dbCommand.Parameters.Add(ComDB.SQL.InputParam("@HyojiJun", hyojijun, DbType.Int64));
                 dbCommand.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, DbType.Boolean));
                 dbCommand.Parameters.Add(ComDB.SQL.InputParam("@TorokuYMD", torokuYMD, DbType.String));
                 dbCommand.Parameters.Add(ComDB.SQL.InputParam("@TorokuHMS", torokuHMS, DbType.String));

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace AppUI
+{
+    /// <summary>
+    /// 独自拡張したPanelクラス
+    /// </summary>
+    public class MyPanel : Panel
+    {
+    }
+}
