@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -20,19 +21,19 @@ namespace AppUI
         protected override void OnPaint(PaintEventArgs e)
         {
             Size textSize = TextRenderer.MeasureText(this.Text, this.Font);
-            Rectangle rect = new Rectangle(0, textSize.Height / 2, this.Width - 1, this.Height - textSize.Height / 2 - 1);
+            int top = textSize.Height / 2;
+            int right = this.Width - 1;
+            int bottom = this.Height - 1;
 
-            e.Graphics.Clear(this.BackColor);
             using (Pen pen = new Pen(this.BorderColor))
             {
-                e.Graphics.DrawRectangle(pen, rect);
+                e.Graphics.DrawLine(pen, 0, top, 0, bottom);
+                e.Graphics.DrawLine(pen, 0, bottom, right, bottom);
+                e.Graphics.DrawLine(pen, right, top, right, bottom);
+                e.Graphics.DrawLine(pen, 0, top, 4, top);
+                e.Graphics.DrawLine(pen, Math.Min(6 + textSize.Width, right), top, right, top);
             }
-            using (Brush brush = new SolidBrush(this.ForeColor))
-            using (Brush backBrush = new SolidBrush(this.BackColor))
-            {
-                e.Graphics.FillRectangle(backBrush, 6, 0, textSize.Width, textSize.Height);
-                e.Graphics.DrawString(this.Text, this.Font, brush, 6, 0);
-            }
+            TextRenderer.DrawText(e.Graphics, this.Text, this.Font, new Point(6, 0), this.ForeColor);
         }
     }
 }
