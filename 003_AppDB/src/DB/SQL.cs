@@ -381,7 +381,7 @@ namespace AppDB
                     cmd.Parameters.Add(ComDB.SQL.InputParam("@Jusho2", jusho2, DbType.String));
                     cmd.Parameters.Add(ComDB.SQL.InputParam("@KeitaiDenwaBango", keitaiDenwaBango, DbType.String));
                     cmd.Parameters.Add(ComDB.SQL.InputParam("@KoteiDenwaBango", koteiDenwaBango, DbType.String));
-                    cmd.Parameters.Add(ComDB.SQL.InputParam("@EmailAddress", eMailAddress, DbType.String));
+                    cmd.Parameters.Add(ComDB.SQL.InputParam("@EMailAddress", eMailAddress, DbType.String));
                     cmd.Parameters.Add(ComDB.SQL.InputParam("@Biko", biko, DbType.String));
                     cmd.Parameters.Add(ComDB.SQL.InputParam("@JuyoFlag", juyoFlag, DbType.Boolean));
                     cmd.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, DbType.Boolean));
