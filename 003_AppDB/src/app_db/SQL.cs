@@ -488,7 +488,7 @@ namespace AppDB
                     command.Parameters.Add(ComDB.SQL.InputParam("@Jusho2", jusho2, DbType.String)); // 住所2
                     command.Parameters.Add(ComDB.SQL.InputParam("@KeitaiDenwaBango", keitaiDenwaBango, DbType.String)); // 携帯電話番号
                     command.Parameters.Add(ComDB.SQL.InputParam("@KoteiDenwaBango", koteiDenwaBango, DbType.String)); // 勤務先電話番号
-                    command.Parameters.Add(ComDB.SQL.InputParam("@EmailAddress", eMailAddress, DbType.String)); // Eメールアドレス
+                    command.Parameters.Add(ComDB.SQL.InputParam("@EMailAddress", eMailAddress, DbType.String)); // Eメールアドレス
                     command.Parameters.Add(ComDB.SQL.InputParam("@TantoFlag", tantoFlag, DbType.Boolean)); // 担当フラグ
                     command.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, DbType.Boolean)); // 削除フラグ
                     command.Parameters.Add(ComDB.SQL.InputParam("@KoshinYMD", koshinYMD, DbType.String)); // 更新日

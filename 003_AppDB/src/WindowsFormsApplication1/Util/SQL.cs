@@ -125,7 +125,7 @@ namespace AppDB
                     cmd.Parameters.Add(ComDB.SQL.InputParam("@Jusho2", jusho2, DbType.String));
                     cmd.Parameters.Add(ComDB.SQL.InputParam("@DenwaBango", denwaBango, DbType.String));
                     cmd.Parameters.Add(ComDB.SQL.InputParam("@FaxBango", faxBango, DbType.String));
-                    cmd.Parameters.Add(ComDB.SQL.InputParam("@EmailAddress", eMailAddress, DbType.String));
+                    cmd.Parameters.Add(ComDB.SQL.InputParam("@EMailAddress", eMailAddress, DbType.String));
                     cmd.Parameters.Add(ComDB.SQL.InputParam("@Gazo", gazo, DbType.Binary));
                     cmd.Parameters.Add(ComDB.SQL.InputParam("@SakujoFlag", sakujoFlag, DbType.Boolean));
                     cmd.Parameters.Add(ComDB.SQL.InputParam("@KoshinYMD", koshinYMD, DbType.String));
