@@ -32,14 +32,6 @@ namespace Floral.Tests
             return Path.GetFullPath("iko.csv");
         }
 
-        private static IEnumerable<Control> AllControls(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (var child in AllControls(c)) yield return child;
-            }
-        }
 
         /// <summary>
         /// CSV取込を押し、Monoのファイル選択ダイアログ（Form）でcsvを選ぶ。その後の確認にはanswerで答え、確認が出たかを返す
@@ -51,8 +43,7 @@ namespace Floral.Tests
             {
                 if (d.Text == CHOOSER)
                 {
-                    AllControls(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = csv;
-                    d.AcceptButton.PerformClick();
+                    Ui.ChooseFile(d, csv);
                     return;
                 }
                 asked = d.Text == "確認";

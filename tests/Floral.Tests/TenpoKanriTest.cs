@@ -34,24 +34,7 @@ namespace Floral.Tests
             return frm;
         }
 
-        private static IEnumerable<Control> AllControls(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (var child in AllControls(c)) yield return child;
-            }
-        }
 
-        /// <summary>
-        /// Monoのファイル選択ダイアログ（Formとして開く）のファイル名欄にパスを入れて「開く」を押す
-        /// </summary>
-        private static void ChooseFile(Form dialog, string path)
-        {
-            var fileName = AllControls(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-            fileName.Text = path;
-            dialog.AcceptButton.PerformClick();
-        }
 
         [Fact]
         public void StoreRecordIsShownEditedAndSaved()
@@ -103,7 +86,7 @@ namespace Floral.Tests
 
                 using (var frm = Open())
                 {
-                    Ui.Click(frm, "btnGazoTorikomi", d => ChooseFile(d, path));
+                    Ui.Click(frm, "btnGazoTorikomi", d => Ui.ChooseFile(d, path));
                     Assert.Equal("画像取込しました。保存ボタンを押すまで記録されません。", Ui.Message(frm));
                     Assert.Equal(path, Box(frm, "txtEntry_GazoFilePath").Text);
                     Assert.Equal(new Size(4, 3), Ui.Get<PictureBox>(frm, "picGazoPreview").Image.Size);
@@ -134,7 +117,7 @@ namespace Floral.Tests
 
                 using (var frm = Open())
                 {
-                    Ui.Click(frm, "btnGazoTorikomi", d => ChooseFile(d, path));
+                    Ui.Click(frm, "btnGazoTorikomi", d => Ui.ChooseFile(d, path));
                     Assert.Equal("このファイルは画像として不正のため取込できません。", Ui.Message(frm));
                     Assert.Equal(new Size(64, 64), Ui.Get<PictureBox>(frm, "picGazoPreview").Image.Size);
                 }

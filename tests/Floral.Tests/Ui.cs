@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -136,6 +137,25 @@ namespace Floral.Tests
         {
             var button = Get<IButtonControl>(frm, buttonName);
             WhileModal(frm, onDialog, () => button.PerformClick());
+        }
+
+        /// <summary>
+        /// Monoのファイル選択ダイアログ（Formとして開く）のファイル名欄にパスを入れて「開く」を押す
+        /// </summary>
+        public static void ChooseFile(Form dialog, string path)
+        {
+            var fileName = AllControls(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+            fileName.Text = path;
+            dialog.AcceptButton.PerformClick();
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (var child in AllControls(c)) yield return child;
+            }
         }
 
         /// <summary>
