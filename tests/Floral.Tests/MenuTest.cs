@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,6 +24,16 @@ namespace Floral.Tests
                     Assert.True(menu.Visible);
                     Ui.Click((Form)menu, "btnShiireNyuryoku");
                     Assert.Equal("この機能はデモ版では使えません。", Ui.Message(menu));
+
+                    // 管理者がアイコンをダブルクリックすると、確認のうえデモデータを登録し直す
+                    ComDB.SQL.Open();
+                    ComDB.SQL.BeginTran();
+                    AppDB.SQL.ZZZ_DEMO_DEL_ALL();
+                    ComDB.SQL.Commit();
+                    ComDB.SQL.Close();
+                    Ui.WhileModal((Form)menu, null, () => menu.GetType().GetMethod("pnlIcon_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { null, EventArgs.Empty }));
+                    Assert.Equal("デモデータを構築しました。", Ui.Message(menu));
+                    Assert.Equal(11, AppDB.SQL.SEL_M_KOKYAKU(null, null, null, null, null, null, null, null, null, null, null, null, null, null, false, false, true).Count);
                     Ui.Click((Form)menu, "btnLogout");
                 });
                 Assert.Equal("Kanri.FrmRyokinKanri", opened);
