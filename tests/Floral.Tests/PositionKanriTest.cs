@@ -17,19 +17,6 @@ namespace Floral.Tests
 
         private static AppDB.DsMaster.M_POSITIONRow Position(long positionID) => AppDB.SQL.SEL_M_POSITION(positionID, null, null, null, null, false, false)[0];
 
-        private static Kanri.FrmPositionKanri Open()
-        {
-            var frm = new Kanri.FrmPositionKanri();
-            Ui.Show(frm);
-            return frm;
-        }
-
-        private static void Pick(Form frm, int rowIndex)
-        {
-            var list = Ui.Get<DataGridView>(frm, "dgvList");
-            list.CurrentCell = list.Rows[rowIndex].Cells["ColMeisho"];
-            Ui.Pump();
-        }
 
         [Fact]
         public void SearchByKanaAndKanrishaThenClearShowsAll()
@@ -37,7 +24,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmPositionKanri>())
                 {
                     var list = Ui.Get<DataGridView>(frm, "dgvList");
                     Assert.Equal(4, list.RowCount);
@@ -67,7 +54,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmPositionKanri>())
                 {
                     Ui.Click(frm, "btnShinkiTuika");
                     Assert.Equal("右側のエリアを編集して保存してください。", Ui.Message(frm));
@@ -96,9 +83,9 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmPositionKanri>())
                 {
-                    Pick(frm, 3);
+                    Ui.Pick(frm, 3, "ColMeisho");
                     Assert.Equal("0004", Box(frm, "txtEntry_PositionID").Text);
                     Assert.Equal("レセプション", Box(frm, "txtEntry_Meisho").Text);
                     Assert.Equal("受付", Box(frm, "txtEntry_Tsusho").Text);
@@ -123,9 +110,9 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmPositionKanri>())
                 {
-                    Pick(frm, 2);
+                    Ui.Pick(frm, 2, "ColMeisho");
                     Assert.Equal("0003", Box(frm, "txtEntry_PositionID").Text);
                     Ui.Click(frm, "btnSakujo", d => d.DialogResult = DialogResult.No);
                     Assert.Equal("0", Position(3).SakujoFlag);
@@ -144,7 +131,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmPositionKanri>())
                 {
                     Ui.Click(frm, "btnCSVShutsuryoku");
                     Assert.Equal("CSV出力しました。", Ui.Message(frm));
@@ -166,7 +153,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmPositionKanri>())
                 {
                     Ui.Click(frm, "btnShinkiTuika");
                     Box(frm, "txtEntry_Meisho").Text = "トップスタイリスト";
@@ -191,11 +178,11 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var mine = Open())
-                using (var other = Open())
+                using (var mine = Ui.Open<Kanri.FrmPositionKanri>())
+                using (var other = Ui.Open<Kanri.FrmPositionKanri>())
                 {
-                    Pick(mine, 1);
-                    Pick(other, 1);
+                    Ui.Pick(mine, 1, "ColMeisho");
+                    Ui.Pick(other, 1, "ColMeisho");
                     Box(other, "txtEntry_Tsusho").Text = "スタ";
                     Ui.Click(other, "btnHozon");
                     Assert.Equal("保存しました。", Ui.Message(other));

@@ -17,19 +17,6 @@ namespace Floral.Tests
 
         private static AppDB.DsMaster.M_RYOKINRow Ryokin(long ryokinID) => AppDB.SQL.SEL_M_RYOKIN(ryokinID, null, null, null, null, null, null, null, false)[0];
 
-        private static Kanri.FrmRyokinKanri Open()
-        {
-            var frm = new Kanri.FrmRyokinKanri();
-            Ui.Show(frm);
-            return frm;
-        }
-
-        private static void Pick(Form frm, int rowIndex)
-        {
-            var list = Ui.Get<DataGridView>(frm, "dgvList");
-            list.CurrentCell = list.Rows[rowIndex].Cells["ColMeisho"];
-            Ui.Pump();
-        }
 
         [Fact]
         public void SearchByKanaAndPriceRangeThenClearShowsAll()
@@ -37,7 +24,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmRyokinKanri>())
                 {
                     var list = Ui.Get<DataGridView>(frm, "dgvList");
                     Assert.Equal(12, list.RowCount);
@@ -67,7 +54,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmRyokinKanri>())
                 {
                     Ui.Click(frm, "btnShinkiTuika");
                     Assert.Equal("右側のエリアを編集して保存してください。", Ui.Message(frm));
@@ -97,9 +84,9 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmRyokinKanri>())
                 {
-                    Pick(frm, 2);
+                    Ui.Pick(frm, 2, "ColMeisho");
                     Assert.Equal("0003", Box(frm, "txtEntry_RyokinID").Text);
                     Assert.Equal("カット（小学生以下）", Box(frm, "txtEntry_Meisho").Text);
                     Assert.Equal("2,200", Box(frm, "txtEntry_Ryokin").Text);
@@ -125,9 +112,9 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmRyokinKanri>())
                 {
-                    Pick(frm, 3);
+                    Ui.Pick(frm, 3, "ColMeisho");
                     Assert.Equal("0004", Box(frm, "txtEntry_RyokinID").Text);
 
                     Ui.Click(frm, "btnSakujo", d => d.DialogResult = DialogResult.No);
@@ -147,7 +134,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmRyokinKanri>())
                 {
                     Box(frm, "txtMeishoTsusho").Text = "該当なし";
                     Ui.Click(frm, "btnKensaku");
@@ -176,7 +163,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmRyokinKanri>())
                 {
                     var message2 = Ui.Get<Label>(frm, "lblBaseMessage2");
                     Ui.Click(frm, "btnShinkiTuika");
@@ -208,11 +195,11 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var mine = Open())
-                using (var other = Open())
+                using (var mine = Ui.Open<Kanri.FrmRyokinKanri>())
+                using (var other = Ui.Open<Kanri.FrmRyokinKanri>())
                 {
-                    Pick(mine, 0);
-                    Pick(other, 0);
+                    Ui.Pick(mine, 0, "ColMeisho");
+                    Ui.Pick(other, 0, "ColMeisho");
                     Box(other, "txtEntry_Ryokin").Text = "4,600";
                     Ui.Click(other, "btnHozon");
                     Assert.Equal("保存しました。", Ui.Message(other));

@@ -15,13 +15,6 @@ namespace Floral.Tests
         private const string CHOOSER = "ファイルを選択してください";
         private const string INVALID = "CSVファイルが不正なため取込できません。";
 
-        private static ShokiIko.FrmShokiIko Open()
-        {
-            var frm = new ShokiIko.FrmShokiIko();
-            Ui.Show(frm);
-            return frm;
-        }
-
         /// <summary>
         /// 作業フォルダにShift-JISのCSV（見出し行つき、改行CRLF）を作ってフルパスを返す
         /// </summary>
@@ -74,7 +67,7 @@ namespace Floral.Tests
                 string csv = Csv("2018/4/1,A1,山田,花子,\"5,400\"",
                                  "2018/02/30,A2,佐藤,一郎,abc",
                                  "20180501,,鈴木鈴木鈴木鈴木鈴木鈴,次郎,100");
-                using (var frm = Open())
+                using (var frm = Ui.Open<ShokiIko.FrmShokiIko>())
                 {
                     Assert.Equal("CSV取込ボタンを押してください。", Ui.Message(frm));
                     Assert.False(Import(frm, csv));
@@ -103,7 +96,7 @@ namespace Floral.Tests
                 string csv = Csv("2018/4/1,A1,山田,花子,\"5,400\"",
                                  "20180510,A1,山田,花子,3000",
                                  "2018/05/11,B2,ｻﾄｳ,一郎,1200");
-                using (var frm = Open())
+                using (var frm = Ui.Open<ShokiIko.FrmShokiIko>())
                 {
                     // 確認で「いいえ」なら何も変わらない
                     Assert.True(Import(frm, csv, DialogResult.No));
@@ -130,7 +123,7 @@ namespace Floral.Tests
             Ui.Run(() =>
             {
                 int kokyaku = Kokyaku().Count;
-                using (var frm = Open())
+                using (var frm = Ui.Open<ShokiIko.FrmShokiIko>())
                 {
                     Assert.False(Import(frm, Csv()));
                     Assert.Equal("CSVファイルが空のため取込できません。", Ui.Message(frm));

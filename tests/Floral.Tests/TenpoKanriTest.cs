@@ -27,13 +27,6 @@ namespace Floral.Tests
             using (var bmp = new Bitmap(new MemoryStream(gazo))) return bmp.Size;
         }
 
-        private static Kanri.FrmTenpoKanri Open()
-        {
-            var frm = new Kanri.FrmTenpoKanri();
-            Ui.Show(frm);
-            return frm;
-        }
-
 
 
         [Fact]
@@ -42,7 +35,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmTenpoKanri>())
                 {
                     Assert.Equal("編集して保存してください。", Ui.Message(frm));
                     Assert.Equal("01", Box(frm, "txtEntry_TenpoID").Text);
@@ -84,7 +77,7 @@ namespace Floral.Tests
                 }
                 string path = Path.GetFullPath("shop.png");
 
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmTenpoKanri>())
                 {
                     Ui.Click(frm, "btnGazoTorikomi", d => Ui.ChooseFile(d, path));
                     Assert.Equal("画像取込しました。保存ボタンを押すまで記録されません。", Ui.Message(frm));
@@ -115,7 +108,7 @@ namespace Floral.Tests
                 File.WriteAllText("shop.png", "not an image");
                 string path = Path.GetFullPath("shop.png");
 
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmTenpoKanri>())
                 {
                     Ui.Click(frm, "btnGazoTorikomi", d => Ui.ChooseFile(d, path));
                     Assert.Equal("このファイルは画像として不正のため取込できません。", Ui.Message(frm));
@@ -130,7 +123,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmTenpoKanri>())
                 {
                     Box(frm, "txtEntry_Meisho").Text = " ";
                     Ui.Click(frm, "btnHozon");
@@ -165,7 +158,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmTenpoKanri>())
                 {
                     Box(frm, "txtEntry_YubinBangoBottom").Text = "";
                     Ui.Click(frm, "btnHozon");
@@ -186,8 +179,8 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
-                using (var other = Open())
+                using (var frm = Ui.Open<Kanri.FrmTenpoKanri>())
+                using (var other = Ui.Open<Kanri.FrmTenpoKanri>())
                 {
                     Box(other, "txtEntry_DenwaBango").Text = "03-9999-9999";
                     Ui.Click(other, "btnHozon");

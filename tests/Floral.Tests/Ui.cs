@@ -86,6 +86,26 @@ namespace Floral.Tests
         }
 
         /// <summary>
+        /// メニューと同じように画面を作って表示する
+        /// </summary>
+        public static T Open<T>() where T : Form, new()
+        {
+            var frm = new T();
+            Show(frm);
+            return frm;
+        }
+
+        /// <summary>
+        /// 一覧の行をクリックしたときと同じように、その行を選ぶ
+        /// </summary>
+        public static void Pick(Form frm, int rowIndex, string columnName)
+        {
+            var list = Get<DataGridView>(frm, "dgvList");
+            list.CurrentCell = list.Rows[rowIndex].Cells[columnName];
+            Pump();
+        }
+
+        /// <summary>
         /// 溜まっているメッセージを処理する
         /// </summary>
         public static void Pump()

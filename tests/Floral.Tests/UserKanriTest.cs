@@ -17,18 +17,9 @@ namespace Floral.Tests
 
         private static AppDB.DsMaster.M_USERRow User(string loginID) => AppDB.SQL.SEL_M_USER(null, loginID, null, null, null, null, null, null, null, null, null, false, false, false)[0];
 
-        private static Kanri.FrmUserKanri Open()
-        {
-            var frm = new Kanri.FrmUserKanri();
-            Ui.Show(frm);
-            return frm;
-        }
-
         private static void PickDemoUser(Form frm)
         {
-            var list = Ui.Get<DataGridView>(frm, "dgvList");
-            list.CurrentCell = list.Rows[1].Cells["ColLoginID"];
-            Ui.Pump();
+            Ui.Pick(frm, 1, "ColLoginID");
             Assert.Equal("demouser", Box(frm, "txtEntry_LoginID").Text);
         }
 
@@ -38,7 +29,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmUserKanri>())
                 {
                     var list = Ui.Get<DataGridView>(frm, "dgvList");
                     Assert.Equal(5, list.RowCount);
@@ -68,7 +59,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmUserKanri>())
                 {
                     Ui.Click(frm, "btnShinkiTuika");
                     var kanaSei = Box(frm, "txtEntry_KanaSei");
@@ -91,7 +82,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmUserKanri>())
                 {
                     Ui.Click(frm, "btnShinkiTuika");
                     Box(frm, "txtEntry_LoginID").Text = "tanaka";
@@ -124,7 +115,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmUserKanri>())
                 {
                     PickDemoUser(frm);
                     Assert.Equal("0002", Box(frm, "txtEntry_UserID").Text);
@@ -154,7 +145,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmUserKanri>())
                 {
                     PickDemoUser(frm);
                     Ui.Click(frm, "btnSakujo", d => d.DialogResult = DialogResult.No);
@@ -174,7 +165,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmUserKanri>())
                 {
                     Ui.Click(frm, "btnCSVShutsuryoku");
                     Assert.Equal("CSV出力しました。", Ui.Message(frm));
@@ -196,7 +187,7 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var frm = Open())
+                using (var frm = Ui.Open<Kanri.FrmUserKanri>())
                 {
                     var message2 = Ui.Get<Label>(frm, "lblBaseMessage2");
                     Ui.Click(frm, "btnShinkiTuika");
@@ -227,8 +218,8 @@ namespace Floral.Tests
             Ui.LoginAsAdmin();
             Ui.Run(() =>
             {
-                using (var mine = Open())
-                using (var other = Open())
+                using (var mine = Ui.Open<Kanri.FrmUserKanri>())
+                using (var other = Ui.Open<Kanri.FrmUserKanri>())
                 {
                     PickDemoUser(mine);
                     PickDemoUser(other);
