@@ -34,6 +34,10 @@ namespace Floral.Tests
         /// </summary>
         public static void Run(Action action)
         {
+            // Monoではフォントの後始末（libgdiplus）をファイナライザが画面処理と同時に行うとヒープが壊れることがあるため、
+            // UIスレッドが空いている今のうちに済ませる（画面処理中にGCが起きないよう、test.runsettingsでナーサリーを大きくしている）
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Exception error = null;
             using (var done = new ManualResetEventSlim())
             {
