@@ -133,7 +133,7 @@ namespace AppDB
                     sb.Append("	M_KEISHO AS MKEI ");
                     sb.Append("ON 0=0 ");
                     sb.Append("AND	MKEI.KeishoID = MK.KeishoID ");
-                    sb.Append("AND MS.SakujoFlag = 0 ");
+                    sb.Append("AND MKEI.SakujoFlag = 0 ");
                     sb.Append("LEFT OUTER JOIN ");
                     sb.Append("	R_RAITEN	AS RRS ");
                     sb.Append("ON 0=0 ");
