@@ -186,6 +186,8 @@ namespace AppDB
 
                         sb.Append("WHERE 0=0 ");
                         sb.Append("AND KokyakuID	= @KokyakuID ");
+                        sb.Append("AND TantoStartYMD	< @RaitenYMD ");
+                        sb.Append("AND TantoEndYMD	IS NULL ");
                         sb.Append("; ");
 
                         //クエリを準備
@@ -342,6 +344,8 @@ namespace AppDB
 
                             sb.Append("WHERE 0=0 ");
                             sb.Append("AND KokyakuID	= @KokyakuID ");
+                            sb.Append("AND TantoStartYMD	= @RaitenYMD ");
+                            sb.Append("AND TantoEndYMD	IS NULL ");
                             sb.Append("; ");
 
                             //クエリを準備
