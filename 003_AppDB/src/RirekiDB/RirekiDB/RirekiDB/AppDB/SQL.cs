@@ -189,11 +189,11 @@ namespace AppDB
                     sqlText.Append("LEFT OUTER JOIN ");
                     sqlText.Append("\tM_USER\t\tAS MUT ");
                     sqlText.Append("ON 0=0 ");
-                    sqlText.Append("AND\tMUT.UserID = MK.TorokuUserID ");
+                    sqlText.Append("AND\tMUT.UserID = RT.TorokuUserID ");
                     sqlText.Append("LEFT OUTER JOIN ");
                     sqlText.Append("\tM_USER\t\tAS MUK ");
                     sqlText.Append("ON 0=0 ");
-                    sqlText.Append("AND\tMUK.UserID = MK.KoshinUserID ");
+                    sqlText.Append("AND\tMUK.UserID = RT.KoshinUserID ");
                     sqlText.Append("WHERE 0=0 ");
                     // 顧客IDが条件にある場合
                     if (kokyakuID!=null)
