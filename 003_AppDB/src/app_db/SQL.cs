@@ -405,9 +405,9 @@ namespace AppDB
                 sb.Append("\tM_USER AS MU ");
                 sb.Append("WHERE 0=0 ");
                 sb.Append("AND MU.UserID         = @UserID ");
-                sb.Append("AND MU.KoshinYMD       = @CheckKoshinYMD ");
-                sb.Append("AND MU.KoshinHMS       = @CheckKoshinHMS ");
-                sb.Append("AND MU.KoshinFFF       = @CheckKoshinFFF ");
+                sb.Append("AND (@CheckKoshinYMD IS NULL OR MU.KoshinYMD = @CheckKoshinYMD) ");
+                sb.Append("AND (@CheckKoshinHMS IS NULL OR MU.KoshinHMS = @CheckKoshinHMS) ");
+                sb.Append("AND (@CheckKoshinFFF IS NULL OR MU.KoshinFFF = @CheckKoshinFFF) ");
                 sb.Append("AND MU.KoshinUserID    = @CheckKoshinUserID ");
 
                 command.CommandText = sb.ToString();
