@@ -120,7 +120,19 @@ namespace AppUI
         /// <summary>
         /// 拡張した表示形式文字列を追加したプロパティ
         /// </summary>
-        public new string CustomFormat { get; set; }
+        public new string CustomFormat
+        {
+            get { return this.customFormat_; }
+            set
+            {
+                this.customFormat_ = value;
+                if (this.format_ == DateTimePickerFormat.Custom && !this.IsNull)
+                {
+                    this.SetFormat();
+                }
+            }
+        }
+        private string customFormat_;
         
         /// <summary>
         /// 表示形式を設定するメソッド
