@@ -191,7 +191,7 @@ namespace ComSetting {
             List<String> result = new List<string>();
 
             foreach (string entry in tmp) {
-                if (ComUtil.String.IsBlank(entry) || ComUtil.String.IsStartWith(entry, "#")) {
+                if (ComUtil.String.IsBlank(entry) || ComUtil.String.IsStartWith(entry, "#") || entry.IndexOf("=") < 0) {
                     continue;
                 }
                 result.Add(entry.Substring(0, entry.IndexOf("=")));
