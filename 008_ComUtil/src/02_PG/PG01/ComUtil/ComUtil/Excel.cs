@@ -63,7 +63,7 @@ namespace ComUtil
                 {
                     try
                     {
-                        pWorkbook.Close(true, Missing.Value, Missing.Value);
+                        pWorkbook.Close(false, Missing.Value, Missing.Value);
                     }
                     catch
                     {
