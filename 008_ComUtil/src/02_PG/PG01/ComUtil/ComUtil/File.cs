@@ -163,6 +163,7 @@ namespace ComUtil
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                return false;
             }
             finally
             {
@@ -212,6 +213,7 @@ namespace ComUtil
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                return false;
             }
             finally
             {
