@@ -20,7 +20,7 @@ namespace ComUtil
             try
             {
                 fs = new FileStream(filePath, FileMode.Open, FileAccess.Read);
-                image = System.Drawing.Image.FromStream(fs);
+                image = System.Drawing.Image.FromStream(new MemoryStream(new BinaryReader(fs).ReadBytes((int)fs.Length)));
             }
             catch (Exception e)
             {
@@ -69,12 +69,8 @@ namespace ComUtil
                 return null; ;
             }
             System.Drawing.Image img;
-            using (MemoryStream ms = new MemoryStream(bytes))
-            {
-
-                img = System.Drawing.Image.FromStream(ms);
-                ms.Close();
-            }
+            MemoryStream ms = new MemoryStream(bytes);
+            img = System.Drawing.Image.FromStream(ms);
             return img;
         }
 
@@ -111,11 +107,8 @@ namespace ComUtil
                 return null;
             }
             Bitmap bmp = null;
-            using (MemoryStream ms = new MemoryStream(bytes))
-            {
-                bmp = new Bitmap(ms);
-                ms.Close();
-            }
+            MemoryStream ms = new MemoryStream(bytes);
+            bmp = new Bitmap(ms);
             return bmp;
         }
 
