@@ -650,7 +650,7 @@ namespace SubForm
                         break;
                 }
 
-                seinenFrom = ComUtil.Date.ToYMD(nowDateTime.AddYears(-tuki), false);
+                seinenFrom = ComUtil.Date.ToYMD(nowDateTime.AddYears(-tuki - 1).AddDays(1), false);
                 seinenTo = ComUtil.Date.ToYMD(nowDateTime.AddYears(-kaisu), false);
             }
 
