@@ -393,7 +393,7 @@ namespace AppUtil
                         try
                         {
                             drawFileStream = new System.IO.FileStream(gazoPath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                            drawImage = System.Drawing.Image.FromStream(drawFileStream);
+                            drawImage = System.Drawing.Image.FromStream(new System.IO.MemoryStream(new System.IO.BinaryReader(drawFileStream).ReadBytes((int)drawFileStream.Length)));
                         }
                         catch (Exception ex)
                         {
