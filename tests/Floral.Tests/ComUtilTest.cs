@@ -148,6 +148,7 @@ namespace Floral.Tests
             Assert.False(ComUtil.File.LoadText(Path.Combine(dir, "none.csv"), ENC.UTF_8, rows));
             Assert.Empty(rows);
             Assert.False(ComUtil.File.SaveText(path, ENC.UTF_8, null, true));
+            Assert.False(ComUtil.File.SaveText(dir, ENC.UTF_8, new List<string> { "名前" }, true));          // 書けないパス（フォルダー）
         }
 
         [Fact]

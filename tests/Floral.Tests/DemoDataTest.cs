@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text;
 using Xunit;
 
@@ -20,6 +21,10 @@ namespace Floral.Tests
             Assert.True(AppUtil.DemoData.RegistDemoData(1, ref msg1, ref msg2));
             int kokyaku = Kokyaku(), raiten = Raiten();
             Assert.True(kokyaku > 0 && raiten > 0);
+            // 来店ごとの担当履歴：顧客1は３回来店。来店日で閉じるのは開いている担当だけ
+            Assert.Equal(new[] { "20261031", "20261205", "" },
+                         AppDB.SQL.SEL_R_TANTO(1, null, null, null, null, null, null, null, null, null, null, null, null, null, false, false, true)
+                              .Cast<AppDB.DsRireki.R_TANTORow>().OrderBy(r => r.TantoRirekiID).Select(r => r.TantoEndYMD));
 
             void Refused(string file, string message)
             {

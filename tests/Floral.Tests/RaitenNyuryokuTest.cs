@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -14,6 +15,12 @@ namespace Floral.Tests
         public void RegisteredVisitIsStoredAndShownAsLastVisitAndStaff()
         {
             Ui.LoginAsAdmin();
+            // 9歳半の顧客（顧客選択の年齢「10歳未満」で見つかる）
+            string seinenYMD = DateTime.Today.AddYears(-9).AddMonths(-6).ToString("yyyyMMdd");
+            ComDB.SQL.Open(); ComDB.SQL.BeginTran();
+            long kodomoID = AppDB.SQL.INS_M_KOKYAKU("小林", "陽", "コバヤシ", "ヒナタ", "コ", null, null, seinenYMD, null, null, null, null, null, null, null, false, false,
+                "20261201", "100000", "000", 0, "20261201", "100000", "000", 0);
+            ComDB.SQL.Commit(); ComDB.SQL.Close();
             Ui.Run(() =>
             {
                 var frm = new Raiten.FrmRaitenNyuryoku();
@@ -24,13 +31,20 @@ namespace Floral.Tests
                 Assert.Equal("必須項目が未入力です。", Ui.Message(frm));
 
                 // 顧客選択ダイアログで検索して顧客0002を選ぶ
+                List<string> nenreiKokyakuIDs = null;
                 Ui.Click(frm, "btnKokyakuSentaku", dialog =>
                 {
-                    Ui.Click(dialog, "btnKensaku");
                     var list = Ui.Get<DataGridView>(dialog, "dgvList");
+                    var nenrei = Ui.Get<AppUI.MyComboBox>(dialog, "cmbNenrei");
+                    nenrei.SelectedKey = 0;
+                    Ui.Click(dialog, "btnKensaku");
+                    nenreiKokyakuIDs = list.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["ColKokyakuID"].Value).ToList();
+                    nenrei.SelectedKey = null;
+                    Ui.Click(dialog, "btnKensaku");
                     list.Rows.Cast<DataGridViewRow>().First(r => ComUtil.String.ToLong((string)r.Cells["ColKokyakuID"].Value) == 2).Selected = true;
                     Ui.Click(dialog, "btnSettei");
                 });
+                Assert.Contains(ComUtil.Number.PaddingZero(kodomoID, 4), nenreiKokyakuIDs);
                 Assert.Equal(2, ComUtil.String.ToLong(Ui.Get<TextBox>(frm, "txtKokyakuID").Text));
 
                 Ui.Get<DateTimePicker>(frm, "dtpRaitenYMD").Value = new DateTime(2026, 12, 8);
