@@ -30,7 +30,7 @@ namespace Menu
             this.btnRaitenNyuryoku = new AppUI.MyButton();
             this.btnKokyaku = new AppUI.MyButton();
             this.btnUser = new AppUI.MyButton();
-            this.btnPosiotion = new AppUI.MyButton();
+            this.btnPosition = new AppUI.MyButton();
             this.btnRyokin = new AppUI.MyButton();
             this.btnEnd = new AppUI.MyButton();
             this.btnThanksLetterShokai = new AppUI.MyButton();
@@ -115,22 +115,22 @@ namespace Menu
             this.btnUser.UseVisualStyleBackColor = false;
             this.btnUser.Click += new System.EventHandler(this.btnUser_Click);
             // 
-            // btnPosiotion
+            // btnPosition
             // 
-            this.btnPosiotion.BackColor = System.Drawing.Color.White;
-            this.btnPosiotion.FlatAppearance.BorderColor = System.Drawing.Color.RoyalBlue;
-            this.btnPosiotion.FlatAppearance.MouseDownBackColor = System.Drawing.Color.LightBlue;
-            this.btnPosiotion.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.btnPosiotion.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnPosiotion.Font = new System.Drawing.Font("メイリオ", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btnPosiotion.ForeColor = System.Drawing.Color.RoyalBlue;
-            this.btnPosiotion.Location = new System.Drawing.Point(6, 182);
-            this.btnPosiotion.Name = "btnPosiotion";
-            this.btnPosiotion.Size = new System.Drawing.Size(200, 30);
-            this.btnPosiotion.TabIndex = 8;
-            this.btnPosiotion.Text = "ポジション";
-            this.btnPosiotion.UseVisualStyleBackColor = false;
-            this.btnPosiotion.Click += new System.EventHandler(this.btnPosiotio_Click);
+            this.btnPosition.BackColor = System.Drawing.Color.White;
+            this.btnPosition.FlatAppearance.BorderColor = System.Drawing.Color.RoyalBlue;
+            this.btnPosition.FlatAppearance.MouseDownBackColor = System.Drawing.Color.LightBlue;
+            this.btnPosition.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.btnPosition.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnPosition.Font = new System.Drawing.Font("メイリオ", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnPosition.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.btnPosition.Location = new System.Drawing.Point(6, 182);
+            this.btnPosition.Name = "btnPosition";
+            this.btnPosition.Size = new System.Drawing.Size(200, 30);
+            this.btnPosition.TabIndex = 8;
+            this.btnPosition.Text = "ポジション";
+            this.btnPosition.UseVisualStyleBackColor = false;
+            this.btnPosition.Click += new System.EventHandler(this.btnPosition_Click);
             // 
             // btnRyokin
             // 
@@ -254,7 +254,7 @@ namespace Menu
             this.grbKanri.Controls.Add(this.btnKokyaku);
             this.grbKanri.Controls.Add(this.btnUser);
             this.grbKanri.Controls.Add(this.btnTenpo);
-            this.grbKanri.Controls.Add(this.btnPosiotion);
+            this.grbKanri.Controls.Add(this.btnPosition);
             this.grbKanri.Controls.Add(this.btnRyokin);
             this.grbKanri.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.grbKanri.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -350,7 +350,7 @@ namespace Menu
         private AppUI.MyButton btnRaitenNyuryoku;
         private AppUI.MyButton btnKokyaku;
         private AppUI.MyButton btnUser;
-        private AppUI.MyButton btnPosiotion;
+        private AppUI.MyButton btnPosition;
         private AppUI.MyButton btnRyokin;
         private AppUI.MyButton btnEnd;
         private AppUI.MyButton btnThanksLetterShokai;

@@ -171,7 +171,7 @@ namespace Menu
         /// <summary>
         /// ポジションボタン のクリックイベントです。
         /// </summary>
-        private void btnPosiotio_Click(object sender, EventArgs e) {
+        private void btnPosition_Click(object sender, EventArgs e) {
             try {
                 if (!this.IsReady) return;
                 this.ClearBaseMessage();
@@ -181,7 +181,7 @@ namespace Menu
                 frmSub.ShowDialog(this);
 
             } catch(Exception ee) {
-                this.OutputFatalErrorMessage("btnPosiotio_Click",ee);
+                this.OutputFatalErrorMessage("btnPosition_Click",ee);
             }
         }
 
@@ -229,10 +229,10 @@ namespace Menu
                 this.ClearBaseMessage();
                 if (Dialog.OpenYesNo("既存データを完全に削除してデモデータを登録してよろしいですか？") != DialogResult.Yes) return;
                 this.SetBaseMessage("しばらくお待ちください。");
-                string mstMessage = "";
-                string mstCode = "";
-                if (!AppUtil.DemoData.RegistDemoData(LoginUserInfo.Data.UserID, ref mstMessage, ref mstCode)) {
-                    this.SetBaseMessage(mstMessage, mstCode);
+                string errMsg = "";
+                string errMsg2 = "";
+                if (!AppUtil.DemoData.RegistDemoData(LoginUserInfo.Data.UserID, ref errMsg, ref errMsg2)) {
+                    this.SetBaseMessage(errMsg, errMsg2);
                     return;
                 }
                 this.SetBaseMessage("デモデータを構築しました。");

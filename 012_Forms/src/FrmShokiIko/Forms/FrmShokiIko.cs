@@ -132,15 +132,12 @@ namespace ShokiIko
                 if (IsReady == false)
                     return;
 
-                string strInitialDirectoryPath = null;
-                string strInitialFileFullPath = null;
-
-                strInitialDirectoryPath = "";
-                strInitialFileFullPath = File.GetCurrentDirectoryPath();
+                string strDefaultFileName = "";
+                string strDefaultDirectoryPath = File.GetCurrentDirectoryPath();
 
                 // ファイル選択ダイアログ
                 string strFilePath = Dialog.OpenFileChoose(
-                    strInitialDirectoryPath, strInitialFileFullPath,
+                    strDefaultFileName, strDefaultDirectoryPath,
                     FILE_FILTER.TYPE.CSV_FILE, true);
 
                 if (String.IsBlank(strFilePath))
@@ -225,8 +222,7 @@ namespace ShokiIko
             {
                 // エラーアラート
                 string strMessage = "CSVファイルが存在しないため取込できません。";
-                string strPlus = strCSVPath;
-                SetBaseMessage(strMessage, strPlus);
+                SetBaseMessage(strMessage, strCSVPath);
                 return false;
             }
 
@@ -236,8 +232,7 @@ namespace ShokiIko
             {
                 // エラーアラート
                 string strMessage = "CSVファイルの読み取りに失敗したため取込できません。";
-                string strPlus = strCSVPath;
-                SetBaseMessage(strMessage, strPlus);
+                SetBaseMessage(strMessage, strCSVPath);
                 return false;
             }
 
@@ -245,8 +240,7 @@ namespace ShokiIko
             {
                 // エラーアラート
                 string strMessage = "CSVファイルが空のため取込できません。";
-                string strPlus = strCSVPath;
-                SetBaseMessage(strMessage, strPlus);
+                SetBaseMessage(strMessage, strCSVPath);
                 return false;
             }
 
@@ -254,7 +248,7 @@ namespace ShokiIko
                 = new DsShokiIko.IkoDataListDataTable();
 
             //チェック異常フラグ
-            bool isOk = false;
+            bool isNg = false;
 
             List<IkoData> ikoDataList = new List<IkoData>(rows.Count);
             for (int i = 0, l = rows.Count; i < l; i++)
@@ -273,8 +267,7 @@ namespace ShokiIko
                             + "行目の列数を"
                             + (int)CSV_COL.NUM 
                             + "にしてください。"; 
-                        string strPlus = strCSVPath;
-                        SetBaseMessage(strMessage, strPlus);
+                        SetBaseMessage(strMessage, strCSVPath);
                         return false;
                     }
 
@@ -313,7 +306,7 @@ namespace ShokiIko
                     if (!Date.IsYMD(raitenYMD))
                     {
                         //NGのときのみ
-                        isOk = true;
+                        isNg = true;
                         //チェック列
                         ikoDataListRow.Check = "×";
 
@@ -330,7 +323,7 @@ namespace ShokiIko
                     if (String.IsBlank(kariKokyakuID))
                     {
                         //NGのときのみ
-                        isOk = true;
+                        isNg = true;
                         //チェック列
                         ikoDataListRow.Check = "×";
 
@@ -347,7 +340,7 @@ namespace ShokiIko
                     if (String.IsBlank(sei))
                     {
                         //NGのときのみ
-                        isOk = true;
+                        isNg = true;
                         //チェック列
                         ikoDataListRow.Check = "×";
 
@@ -362,7 +355,7 @@ namespace ShokiIko
                     if (sei.Length > 10)
                     {
                         //NGのときのみ
-                        isOk = true;
+                        isNg = true;
                         //チェック列
                         ikoDataListRow.Check = "×";
 
@@ -379,7 +372,7 @@ namespace ShokiIko
                     if (String.IsBlank(mei))
                     {
                         //NGのときのみ
-                        isOk = true;
+                        isNg = true;
                         //チェック列
                         ikoDataListRow.Check = "×";
 
@@ -394,7 +387,7 @@ namespace ShokiIko
                     if (mei.Length > 10)
                     {
                         //NGのときのみ
-                        isOk = true;
+                        isNg = true;
                         //チェック列
                         ikoDataListRow.Check = "×";
 
@@ -412,7 +405,7 @@ namespace ShokiIko
 
                     if (!String.IsLong(seikyuGaku))
                     {
-                        isOk = true;
+                        isNg = true;
                         //チェック列
                         ikoDataListRow.Check = "×";
 
@@ -441,12 +434,11 @@ namespace ShokiIko
             //セルの選択を解除。backcolor変更のため
             dgvList.CurrentCell = null;
 
-            if (isOk)
+            if (isNg)
             {
                 // エラーアラート
                 string strMessage = "CSVファイルが不正なため取込できません。";
-                string strPlus = strCSVPath;
-                SetBaseMessage(strMessage, strPlus);
+                SetBaseMessage(strMessage, strCSVPath);
 
                 return false;
             }
@@ -455,8 +447,7 @@ namespace ShokiIko
             {
                 // エラーアラート
                 string strMessage = "CSVファイルに移行可能なデータがないため取込できません。";
-                string strPlus = strCSVPath;
-                SetBaseMessage(strMessage, strPlus);
+                SetBaseMessage(strMessage, strCSVPath);
                 return false;
             }
 
@@ -464,8 +455,7 @@ namespace ShokiIko
             {
                 // エラーアラート
                 string strMessage = "CSVファイルに移行可能なデータがないため取込できません。";
-                string strPlus = strCSVPath;
-                SetBaseMessage(strMessage, strPlus);
+                SetBaseMessage(strMessage, strCSVPath);
                 return false;
             }
 

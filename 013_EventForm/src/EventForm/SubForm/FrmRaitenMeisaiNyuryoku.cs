@@ -638,19 +638,19 @@ namespace SubForm
                     switch (i)
                     {
                         case 0:
-                            SetCmbRyokinDefalutValue(ref cmbRyokin01, ryokinID);
+                            SetCmbRyokinDefaultValue(ref cmbRyokin01, ryokinID);
                             break;
                         case 1:
-                            SetCmbRyokinDefalutValue(ref cmbRyokin02, ryokinID);
+                            SetCmbRyokinDefaultValue(ref cmbRyokin02, ryokinID);
                             break;
                         case 2:
-                            SetCmbRyokinDefalutValue(ref cmbRyokin03, ryokinID);
+                            SetCmbRyokinDefaultValue(ref cmbRyokin03, ryokinID);
                             break;
                         case 3:
-                            SetCmbRyokinDefalutValue(ref cmbRyokin04, ryokinID);
+                            SetCmbRyokinDefaultValue(ref cmbRyokin04, ryokinID);
                             break;
                         case 4:
-                            SetCmbRyokinDefalutValue(ref cmbRyokin05, ryokinID);
+                            SetCmbRyokinDefaultValue(ref cmbRyokin05, ryokinID);
                             break;
                         default:
                             break;
@@ -664,19 +664,19 @@ namespace SubForm
                     switch (i)
                     {
                         case 0:
-                            SetTxtRyokinDefalutValue(ref txtRyokin01, price);
+                            SetTxtRyokinDefaultValue(ref txtRyokin01, price);
                             break;
                         case 1:
-                            SetTxtRyokinDefalutValue(ref txtRyokin02, price);
+                            SetTxtRyokinDefaultValue(ref txtRyokin02, price);
                             break;
                         case 2:
-                            SetTxtRyokinDefalutValue(ref txtRyokin03, price);
+                            SetTxtRyokinDefaultValue(ref txtRyokin03, price);
                             break;
                         case 3:
-                            SetTxtRyokinDefalutValue(ref txtRyokin04, price);
+                            SetTxtRyokinDefaultValue(ref txtRyokin04, price);
                             break;
                         case 4:
-                            SetTxtRyokinDefalutValue(ref txtRyokin05, price);
+                            SetTxtRyokinDefaultValue(ref txtRyokin05, price);
                             break;
                         default:
                             break;
@@ -705,7 +705,7 @@ namespace SubForm
             string ryokin04 = this.txtRyokin04.Text.Trim().Replace(",", "");
             string ryokin05 = this.txtRyokin05.Text.Trim().Replace(",", "");
 
-            string price = this.txtGokeiGaku.Text.Trim().Replace(",", "");
+            string gokeiGaku = this.txtGokeiGaku.Text.Trim().Replace(",", "");
 
             if (!ComUtil.String.IsBlank(ryokin01))
             {
@@ -814,9 +814,9 @@ namespace SubForm
                 }
             }
 
-            if (!ComUtil.String.IsBlank(price))
+            if (!ComUtil.String.IsBlank(gokeiGaku))
             {
-                if (!ComUtil.String.IsLong(price))
+                if (!ComUtil.String.IsLong(gokeiGaku))
                 {
                     this.lblEntry_InputError.Visible = true;
                     this.txtGokeiGaku.Focus();
@@ -825,7 +825,7 @@ namespace SubForm
                     this.SetBaseMessage(str1, str2);
                     return false;
                 }
-                else if (ComUtil.String.ToLong(price) < 0)
+                else if (ComUtil.String.ToLong(gokeiGaku) < 0)
                 {
                     this.lblEntry_InputError.Visible = true;
                     this.txtGokeiGaku.Focus();
@@ -946,7 +946,7 @@ namespace SubForm
         /// <summary>
         /// コンボボックスのデフォルト値セットを行う
         /// </summary>
-        private void SetCmbRyokinDefalutValue(ref AppUI.MyComboBox cmb, long? ryokinID)
+        private void SetCmbRyokinDefaultValue(ref AppUI.MyComboBox cmb, long? ryokinID)
         {
             cmb.SelectedKey = ryokinID;
         }
@@ -954,7 +954,7 @@ namespace SubForm
         /// <summary>
         /// テキストボックスのデフォルト値セットを行う
         /// </summary>
-        private void SetTxtRyokinDefalutValue(ref AppUI.MyTextBox txt, string strRyokin)
+        private void SetTxtRyokinDefaultValue(ref AppUI.MyTextBox txt, string strRyokin)
         {
             if (ComUtil.String.IsLong(strRyokin))
             {

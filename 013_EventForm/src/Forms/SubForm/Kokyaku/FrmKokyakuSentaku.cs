@@ -482,39 +482,39 @@ namespace SubForm
             long? zenkaiRaitenSelectedKey = this.cmbZenkaiRaiten.SelectedKey;
             if (zenkaiRaitenSelectedKey != null)
             {
-                int kaisu = 0;
-                int tuki = 0;
+                int monthF = 0;
+                int monthT = 0;
 
                 switch ((long)zenkaiRaitenSelectedKey)
                 {
                     case 0:
-                        kaisu = 0;
-                        tuki = 1;
+                        monthF = 0;
+                        monthT = 1;
                         break;
 
                     case 1:
-                        kaisu = 1;
-                        tuki = 3;
+                        monthF = 1;
+                        monthT = 3;
                         break;
 
                     case 2:
-                        kaisu = 3;
-                        tuki = 6;
+                        monthF = 3;
+                        monthT = 6;
                         break;
 
                     case 3:
-                        kaisu = 6;
-                        tuki = 12;
+                        monthF = 6;
+                        monthT = 12;
                         break;
 
                     case 4:
-                        kaisu = 12;
-                        tuki = 1200;
+                        monthF = 12;
+                        monthT = 1200;
                         break;
                 }
 
-                detailZenkaiRaitenYMDFrom = ComUtil.Date.ToYMD(nowDateTime.AddMonths(-tuki), false);
-                detailZenkaiRaitenYMDTo = ComUtil.Date.ToYMD(nowDateTime.AddMonths(-kaisu), false);
+                detailZenkaiRaitenYMDFrom = ComUtil.Date.ToYMD(nowDateTime.AddMonths(-monthT), false);
+                detailZenkaiRaitenYMDTo = ComUtil.Date.ToYMD(nowDateTime.AddMonths(-monthF), false);
             }
 
             //------------------------------------------------------
@@ -526,39 +526,39 @@ namespace SubForm
             long? shokaiRaitenSelectedKey = this.cmbShokaiRaiten.SelectedKey;
             if (shokaiRaitenSelectedKey != null)
             {
-                int kaisu = 0;
-                int tuki = 0;
+                int monthF = 0;
+                int monthT = 0;
 
                 switch ((long)shokaiRaitenSelectedKey)
                 {
                     case 0:
-                        kaisu = 0;
-                        tuki = 1;
+                        monthF = 0;
+                        monthT = 1;
                         break;
 
                     case 1:
-                        kaisu = 1;
-                        tuki = 3;
+                        monthF = 1;
+                        monthT = 3;
                         break;
 
                     case 2:
-                        kaisu = 3;
-                        tuki = 6;
+                        monthF = 3;
+                        monthT = 6;
                         break;
 
                     case 3:
-                        kaisu = 6;
-                        tuki = 12;
+                        monthF = 6;
+                        monthT = 12;
                         break;
 
                     case 4:
-                        kaisu = 12;
-                        tuki = 120;
+                        monthF = 12;
+                        monthT = 120;
                         break;
                 }
 
-                detailShokaiRaitenYMDFrom = ComUtil.Date.ToYMD(nowDateTime.AddMonths(-tuki), false);
-                detailShokaiRaitenYMDTo = ComUtil.Date.ToYMD(nowDateTime.AddMonths(-kaisu), false);
+                detailShokaiRaitenYMDFrom = ComUtil.Date.ToYMD(nowDateTime.AddMonths(-monthT), false);
+                detailShokaiRaitenYMDTo = ComUtil.Date.ToYMD(nowDateTime.AddMonths(-monthF), false);
             }
 
             //------------------------------------------------------
@@ -598,7 +598,7 @@ namespace SubForm
                 kanaMei = ComUtil.String.ToZenkakuKatakana(mei, false);
             }
 
-            long? seibestuID = this.cmbSeibetsu.SelectedKey;
+            long? seibetsuID = this.cmbSeibetsu.SelectedKey;
 
             //------------------------------------------------------
             // 年齢検索条件設定
@@ -609,49 +609,49 @@ namespace SubForm
             long? nenreiKey = this.cmbNenrei.SelectedKey;
             if (nenreiKey != null)
             {
-                int kaisu = 0;
-                int tuki = 0;
+                int nenreiF = 0;
+                int nenreiT = 0;
 
                 switch ((long)nenreiKey)
                 {
                     case 0:
-                        kaisu = 0;
-                        tuki = 9;
+                        nenreiF = 0;
+                        nenreiT = 9;
                         break;
 
                     case 1:
-                        kaisu = 10;
-                        tuki = 19;
+                        nenreiF = 10;
+                        nenreiT = 19;
                         break;
 
                     case 2:
-                        kaisu = 20;
-                        tuki = 29;
+                        nenreiF = 20;
+                        nenreiT = 29;
                         break;
 
                     case 3:
-                        kaisu = 30;
-                        tuki = 39;
+                        nenreiF = 30;
+                        nenreiT = 39;
                         break;
 
                     case 4:
-                        kaisu = 40;
-                        tuki = 49;
+                        nenreiF = 40;
+                        nenreiT = 49;
                         break;
 
                     case 5:
-                        kaisu = 50;
-                        tuki = 59;
+                        nenreiF = 50;
+                        nenreiT = 59;
                         break;
 
                     case 6:
-                        kaisu = 60;
-                        tuki = 200;
+                        nenreiF = 60;
+                        nenreiT = 200;
                         break;
                 }
 
-                seinenFrom = ComUtil.Date.ToYMD(nowDateTime.AddYears(-tuki - 1).AddDays(1), false);
-                seinenTo = ComUtil.Date.ToYMD(nowDateTime.AddYears(-kaisu), false);
+                seinenFrom = ComUtil.Date.ToYMD(nowDateTime.AddYears(-nenreiT - 1).AddDays(1), false);
+                seinenTo = ComUtil.Date.ToYMD(nowDateTime.AddYears(-nenreiF), false);
             }
 
             long? saishinTantoUserID = this.cmbSaishinTanto.SelectedKey;
@@ -660,7 +660,7 @@ namespace SubForm
             // 結果を一覧に表示
             //------------------------------------------------------
             AppDB.DsMaster.M_KOKYAKUDataTable resultTable = AppDB.SQL.SEL_M_KOKYAKU(
-                kokyakuID, sei, mei, kanaSei, kanaMei, null, seibestuID, seinenFrom, seinenTo,
+                kokyakuID, sei, mei, kanaSei, kanaMei, null, seibetsuID, seinenFrom, seinenTo,
                 detailShokaiRaitenYMDFrom, detailShokaiRaitenYMDTo, detailZenkaiRaitenYMDFrom, detailZenkaiRaitenYMDTo, saishinTantoUserID,
                 false, false, true);
 
