@@ -591,14 +591,14 @@ namespace Kanri
             bool isKanrishaOnly = chbKanrishaOnly.Checked;
 
             // ポジション取得プロシージャー実行
-            DsMaster.M_POSITIONDataTable tMPOSITIONDataTable = AppDB.SQL.SEL_M_POSITION(null, meishoTsusho, meishoTsusho, meishoTsushoKana, meishoTsushoKana, isKanrishaOnly, true);
+            DsMaster.M_POSITIONDataTable mPositionTable = AppDB.SQL.SEL_M_POSITION(null, meishoTsusho, meishoTsusho, meishoTsushoKana, meishoTsushoKana, isKanrishaOnly, true);
 
             // DataGridView用データに変換
-            foreach (DsMaster.M_POSITIONRow mPOSITIONRow in tMPOSITIONDataTable)
+            foreach (DsMaster.M_POSITIONRow mPositionRow in mPositionTable)
             {
                 DsKanri.PositionListRow positionListRow = positionListDataTable.NewPositionListRow();
 
-                positionListRow.PositionID = mPOSITIONRow.PositionID;
+                positionListRow.PositionID = mPositionRow.PositionID;
 
                 // IDが数値ならば、
                 if (ComUtil.String.IsLong(positionListRow.PositionID))
@@ -607,19 +607,19 @@ namespace Kanri
                     positionListRow.PositionID = ComUtil.Number.PaddingZero(ComUtil.String.ToLong(positionListRow.PositionID), 4);
                 }
 
-                positionListRow.Meisho = mPOSITIONRow.Meisho;
-                positionListRow.Tsusho = mPOSITIONRow.Tsusho;
-                positionListRow.HyojiJun = mPOSITIONRow.HyojiJun;
-                positionListRow.KanrishaFlag = mPOSITIONRow.KanrishaFlag;
-                positionListRow.SakujoFlag = mPOSITIONRow.SakujoFlag;
-                positionListRow.TorokuYMD = mPOSITIONRow.TorokuYMD;
-                positionListRow.TorokuHMS = mPOSITIONRow.TorokuHMS;
-                positionListRow.TorokuFFF = mPOSITIONRow.TorokuFFF;
-                positionListRow.TorokuUserID = mPOSITIONRow.TorokuUserID;
-                positionListRow.KoshinYMD = mPOSITIONRow.KoshinYMD;
-                positionListRow.KoshinHMS = mPOSITIONRow.KoshinHMS;
-                positionListRow.KoshinFFF = mPOSITIONRow.KoshinFFF;
-                positionListRow.KoshinUserID = mPOSITIONRow.KoshinUserID;
+                positionListRow.Meisho = mPositionRow.Meisho;
+                positionListRow.Tsusho = mPositionRow.Tsusho;
+                positionListRow.HyojiJun = mPositionRow.HyojiJun;
+                positionListRow.KanrishaFlag = mPositionRow.KanrishaFlag;
+                positionListRow.SakujoFlag = mPositionRow.SakujoFlag;
+                positionListRow.TorokuYMD = mPositionRow.TorokuYMD;
+                positionListRow.TorokuHMS = mPositionRow.TorokuHMS;
+                positionListRow.TorokuFFF = mPositionRow.TorokuFFF;
+                positionListRow.TorokuUserID = mPositionRow.TorokuUserID;
+                positionListRow.KoshinYMD = mPositionRow.KoshinYMD;
+                positionListRow.KoshinHMS = mPositionRow.KoshinHMS;
+                positionListRow.KoshinFFF = mPositionRow.KoshinFFF;
+                positionListRow.KoshinUserID = mPositionRow.KoshinUserID;
 
                 positionListRow.DisplayKanrishaFlag = AppUtil.String.FlagToStar(positionListRow.KanrishaFlag);
 
@@ -910,17 +910,17 @@ namespace Kanri
             // 各メッセージを非表示
             lblEntry_InputError.Visible = false;
 
-            DsKanri.PositionListDataTable dtMaster = (DsKanri.PositionListDataTable)dgvList.DataSource;
+            DsKanri.PositionListDataTable positionListDataTable = (DsKanri.PositionListDataTable)dgvList.DataSource;
 
             // 0件なら、
-            if (dtMaster.Count <= 0)
+            if (positionListDataTable.Count <= 0)
             {
                 // メッセージを出して終了
                 SetBaseMessage("CSV出力できるデータがありません。", "一覧にデータを表示してください。");
                 return false;
             }
 
-            List<string> stringList = new List<string>(dtMaster.Count + 1);
+            List<string> stringList = new List<string>(positionListDataTable.Count + 1);
             StringBuilder sb;
 
             // ------------------------------------------------
@@ -945,7 +945,7 @@ namespace Kanri
             // 明細
             // ------------------------------------------------
 
-            foreach (DsKanri.PositionListRow dr in dtMaster)
+            foreach (DsKanri.PositionListRow dr in positionListDataTable)
             {
                 sb = new StringBuilder();
 

@@ -476,7 +476,7 @@ namespace Kanri
 
         #endregion
 
-        #region "パフォーマンス取込出力コントロールイベント"
+        #region "CSV取込出力コントロールイベント"
 
         /// <summary>
         /// 「取込」ボタンがクリックされた時に発生するイベントです。

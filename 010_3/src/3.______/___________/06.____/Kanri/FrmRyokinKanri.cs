@@ -393,8 +393,7 @@ namespace Kanri
                 if (!IsReady) return;
 
                 // 料金のカンマを取り除く
-                string p1 = this.txtEntry_Ryokin.Text.Trim();
-                this.txtEntry_Ryokin.Text = p1.Replace(",", "");
+                this.txtEntry_Ryokin.Text = this.txtEntry_Ryokin.Text.Trim().Replace(",", "");
             }
             catch (Exception ex)
             {
@@ -537,15 +536,15 @@ namespace Kanri
                 meishoTsushoKana = ComUtil.String.ToKatakana(meishoTsusho);
             }
 
-            long? cmbRyokinBunrui = (long?)this.cmbRyokinBunrui.SelectedKey;
-            long? cmbRyokin = (long?)this.cmbRyokin.SelectedKey;
+            long? searchRyokinBunruiID = this.cmbRyokinBunrui.SelectedKey;
+            long? searchRyokinDiv = this.cmbRyokin.SelectedKey;
             long? ryokinFrom = null;
             long? ryokinTo = null;
-            if (cmbRyokin != null)
+            if (searchRyokinDiv != null)
             {
                 ryokinFrom = 0;
                 ryokinTo = 0;
-                switch ((long)cmbRyokin)
+                switch ((long)searchRyokinDiv)
                 {
                     case 0:
                         ryokinFrom = 0;
@@ -567,7 +566,7 @@ namespace Kanri
             }
 
             // 料金データを取得する
-            DsMaster.M_RYOKINDataTable mRyokinTable = AppDB.SQL.SEL_M_RYOKIN(null, cmbRyokinBunrui, meishoTsusho, meishoTsusho, meishoTsushoKana, meishoTsushoKana, ryokinFrom, ryokinTo, true);
+            DsMaster.M_RYOKINDataTable mRyokinTable = AppDB.SQL.SEL_M_RYOKIN(null, searchRyokinBunruiID, meishoTsusho, meishoTsusho, meishoTsushoKana, meishoTsushoKana, ryokinFrom, ryokinTo, true);
 
             // 料金データを編集する
             foreach (DsMaster.M_RYOKINRow mRyokinRow in mRyokinTable)
@@ -652,7 +651,7 @@ namespace Kanri
             }
             
             // 料金分類
-            long? ryokinBunruiID = (long?)this.cmbEntry_RyokinBunrui.SelectedKey;
+            long? ryokinBunruiID = this.cmbEntry_RyokinBunrui.SelectedKey;
 
             // 料金
             string ryokin = this.txtEntry_Ryokin.Text.Trim().Replace(",", "");
@@ -736,8 +735,8 @@ namespace Kanri
                 // 料金更新
                 else
                 {
-                    long RyokinId = ComUtil.String.ToLong(ryokinID);
-                    long r = AppDB.SQL.UPD_M_RYOKIN(RyokinId, ryokinBunruiID, meisho, tsusho, ryokinL, hyojiJunL, false, systemYMD, systemHMS, systemFFF, systemUserID,
+                    long lRyokinID = ComUtil.String.ToLong(ryokinID);
+                    long r = AppDB.SQL.UPD_M_RYOKIN(lRyokinID, ryokinBunruiID, meisho, tsusho, ryokinL, hyojiJunL, false, systemYMD, systemHMS, systemFFF, systemUserID,
                                                                                this.UpdateCheckData.KoshinYMD, this.UpdateCheckData.KoshinHMS, this.UpdateCheckData.KoshinFFF, this.UpdateCheckData.KoshinUserID);
                     if (r <= 0)
                     {
@@ -794,8 +793,8 @@ namespace Kanri
                 if (!ComUtil.String.IsLong(ryokinID)) return true;
 
                 // 削除する料金を検索条件にする
-                long RyokinId = ComUtil.String.ToLong(ryokinID);
-                long r = AppDB.SQL.DEL_M_RYOKIN(RyokinId, systemYMD, systemHMS, systemFFF, systemUserID,
+                long lRyokinID = ComUtil.String.ToLong(ryokinID);
+                long r = AppDB.SQL.DEL_M_RYOKIN(lRyokinID, systemYMD, systemHMS, systemFFF, systemUserID,
                                                      this.UpdateCheckData.KoshinYMD, this.UpdateCheckData.KoshinHMS, this.UpdateCheckData.KoshinFFF, this.UpdateCheckData.KoshinUserID);
                 if (r <= 0)
                 {
