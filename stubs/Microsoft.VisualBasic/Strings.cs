@@ -14,13 +14,13 @@ namespace Microsoft.VisualBasic
     {
         None = 0,
         /// <summary>半角→全角</summary>
-        Wide = 16,
+        Wide = 4,
         /// <summary>全角→半角</summary>
-        Narrow = 32,
+        Narrow = 8,
         /// <summary>ひらがな→カタカナ</summary>
-        Katakana = 64,
+        Katakana = 16,
         /// <summary>カタカナ→ひらがな</summary>
-        Hiragana = 128,
+        Hiragana = 32,
     }
 
     /// <summary>
