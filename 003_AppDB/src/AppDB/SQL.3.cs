@@ -67,7 +67,7 @@ namespace AppDB
 
                 // 該当レコードが存在する?
                 SQLiteDataReader dr = cm.ExecuteReader();
-                bool isExistTantoUid = dr.HasRows;
+                bool isExistTantoRireki = dr.HasRows;
                 dr.Dispose();
 
                 // 各クリア
@@ -75,7 +75,7 @@ namespace AppDB
                 cm.Parameters.Clear();
 
                 // 該当レコードが存在する?
-                if (isExistTantoUid == true)
+                if (isExistTantoRireki == true)
                 {
                     // 担当終了日付の更新
                     sb.Append("UPDATE ");
@@ -228,7 +228,7 @@ namespace AppDB
                 cm.Parameters.Add(ComDB.SQL.InputParam("@RaitenYMD", raitenYMD, DbType.String));
                 cm.Prepare();
                 SQLiteDataReader dr = cm.ExecuteReader();
-                bool isExistTantoUid = dr.HasRows;
+                bool isExistTantoRireki = dr.HasRows;
                 dr.Dispose();
 
                 // 各クリア
@@ -236,7 +236,7 @@ namespace AppDB
                 cm.Parameters.Clear();
 
                 // 該当レコードが存在する?
-                if(isExistTantoUid == true)
+                if(isExistTantoRireki == true)
                 {
                     // 担当履歴を削除
                     sb.Append("DELETE FROM ");

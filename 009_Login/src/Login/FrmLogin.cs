@@ -508,10 +508,10 @@ namespace Login
         /// </summary>
         private bool IsSQLiteDBFileExists()
         {
-            string dbFilePath = ComSetting.Ini.GetString("DATABASE", "InitialCatalog", "");
-            string dbFilePath2 = dbFilePath + ".db";
+            string initialCatalog = ComSetting.Ini.GetString("DATABASE", "InitialCatalog", "");
+            string dbFilePath = initialCatalog + ".db";
                 
-            return ComUtil.File.IsFileExists(dbFilePath2);
+            return ComUtil.File.IsFileExists(dbFilePath);
         }
         #endregion
 

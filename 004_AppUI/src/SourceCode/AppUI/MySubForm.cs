@@ -136,7 +136,7 @@ namespace AppUI
             }
             catch (Exception ex)
             {
-                OutputFatalErrorMessage("MyForm_KeyDown", ex);
+                OutputFatalErrorMessage("MySubForm_KeyDown", ex);
             }
         }
 
@@ -145,16 +145,16 @@ namespace AppUI
         /// </summary>
         private void InitDBConnection()
         {
-            var isCloudDataMode     = !IsDemoMode;
+            var isSQLServerUserMode = !IsDemoMode;
             var dataSource          = Ini.GetString("DATABASE", "DataSource", "");
             var initialCatalog      = Ini.GetString("DATABASE", "InitialCatalog", "");
-            var initialCatalog_sqlt = $"{initialCatalog}.db"; // test.db や prod.db の形式
+            var dbFilePath          = $"{initialCatalog}.db"; // test.db や prod.db の形式
             var userID              = Ini.GetString("DATABASE", "UserID", "");
             var password            = Ini.GetString("DATABASE", "Password", "");
             var connectTimeoutSec   = Ini.GetInt("DATABASE", "ConnectTimeoutSec", 15);
             var sqlTimeoutSec       = Ini.GetInt("DATABASE", "SQLTimeoutSec", 15);
 
-            SQL.InitSetting(isCloudDataMode, dataSource, initialCatalog, initialCatalog_sqlt, userID, password, connectTimeoutSec, sqlTimeoutSec);
+            SQL.InitSetting(isSQLServerUserMode, dataSource, initialCatalog, dbFilePath, userID, password, connectTimeoutSec, sqlTimeoutSec);
         }
 
         /// <summary>

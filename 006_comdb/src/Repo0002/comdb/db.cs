@@ -380,11 +380,11 @@ namespace ComDB
                 }
                 catch (System.Exception ex)
                 {
-                    List<string> errId = new List<string>(10);
+                    List<string> detailMsgList = new List<string>(10);
 
                     if (SQL.SQLServer.Connection == null)
                     {
-                        errId.Add("コネクション文字列＝<<コネクションオブジェクトそのものがNULLのため抽出不可能>>");
+                        detailMsgList.Add("コネクション文字列＝<<コネクションオブジェクトそのものがNULLのため抽出不可能>>");
 
                     }
                     else
@@ -392,10 +392,10 @@ namespace ComDB
                         // パスワードはログに出力しない
                         SqlConnectionStringBuilder logBuilder = new SqlConnectionStringBuilder(SQL.SQLServer.Connection.ConnectionString);
                         logBuilder.Password = "****";
-                        errId.Add("コネクション文字列＝" + logBuilder.ConnectionString);
+                        detailMsgList.Add("コネクション文字列＝" + logBuilder.ConnectionString);
                     }
 
-                    Log.OutputLog("データベース接続に失敗しました。", errId);
+                    Log.OutputLog("データベース接続に失敗しました。", detailMsgList);
 
                     throw ex;
                 }
@@ -598,19 +598,19 @@ namespace ComDB
                 }
                 catch (System.Exception ex)
                 {
-                    List<string> errId = new List<string>(10);
+                    List<string> detailMsgList = new List<string>(10);
 
                     if (SQL.SQLite.Connection == null)
                     {
-                        errId.Add("コネクション文字列＝<<コネクションオブジェクトそのものがNULLのため抽出不可能>>");
+                        detailMsgList.Add("コネクション文字列＝<<コネクションオブジェクトそのものがNULLのため抽出不可能>>");
 
                     }
                     else
                     {
-                        errId.Add("コネクション文字列＝" + SQL.SQLite.Connection.ConnectionString);
+                        detailMsgList.Add("コネクション文字列＝" + SQL.SQLite.Connection.ConnectionString);
                     }
 
-                    Log.OutputLog("データベース接続に失敗しました。", errId);
+                    Log.OutputLog("データベース接続に失敗しました。", detailMsgList);
 
                     throw ex;
                 }

@@ -21,24 +21,24 @@ namespace AppUtil
             // デモデータパス
             string demoPath = ComUtil.File.GetCurrentDirectoryPath() + @"/デモデータ";
             // 必要なファイルパス
-            List<string> filePathList = new List<string>(10);
+            List<string> fileNameList = new List<string>(10);
             // 必要なファイル
-            filePathList.Add("M_KEISHO.csv");
-            filePathList.Add("M_KOKYAKU.csv");
-            filePathList.Add("M_POSITION.csv");
-            filePathList.Add("M_RYOKIN_BUNRUI.csv");
-            filePathList.Add("M_RYOKIN.csv");
-            filePathList.Add("M_SEIBETSU.csv");
-            filePathList.Add("M_TENPO.csv");
-            filePathList.Add("M_USER.csv");
-            filePathList.Add("R_RAITEN.csv");
-            filePathList.Add("R_RAITEN_MEISAI.csv");
+            fileNameList.Add("M_KEISHO.csv");
+            fileNameList.Add("M_KOKYAKU.csv");
+            fileNameList.Add("M_POSITION.csv");
+            fileNameList.Add("M_RYOKIN_BUNRUI.csv");
+            fileNameList.Add("M_RYOKIN.csv");
+            fileNameList.Add("M_SEIBETSU.csv");
+            fileNameList.Add("M_TENPO.csv");
+            fileNameList.Add("M_USER.csv");
+            fileNameList.Add("R_RAITEN.csv");
+            fileNameList.Add("R_RAITEN_MEISAI.csv");
             // 必要なファイルのフルパスリスト
-            List<string> fullPathList = new List<string>(filePathList.Count);
-            int itemMax = filePathList.Count;
+            List<string> fullPathList = new List<string>(fileNameList.Count);
+            int itemMax = fileNameList.Count;
             for (int item = 0; item < itemMax; item++)
             {
-                string fullPath = ComUtil.File.GetFullPath(demoPath + @"/" + filePathList[item]);
+                string fullPath = ComUtil.File.GetFullPath(demoPath + @"/" + fileNameList[item]);
                 // 必要なファイルの有無を確認
                 if (!ComUtil.File.IsFileExists(fullPath))
                 {
@@ -909,19 +909,18 @@ namespace AppUtil
 
                 // 担当を登録
                 {
-                    string nowYMD = ComUtil.Date.GetNowYMDHmsfff(false);
-                    string nowDate = nowYMD.Substring(0, 8);
-                    string nowTime = nowYMD.Substring(8, 6);
-                    string nowMilliSec = nowYMD.Substring(14, 3);
-                    long nowUserID = userID;
+                    string nowYMDHmsfff = ComUtil.Date.GetNowYMDHmsfff(false);
+                    string nowDate = nowYMDHmsfff.Substring(0, 8);
+                    string nowTime = nowYMDHmsfff.Substring(8, 6);
+                    string nowMilliSec = nowYMDHmsfff.Substring(14, 3);
                     AppDB.SQL.ZZZ_DEMO_INS_R_TANTO(nowDate,
                                                     nowTime,
                                                     nowMilliSec,
-                                                    nowUserID,
+                                                    userID,
                                                     nowDate,
                                                     nowTime,
                                                     nowMilliSec,
-                                                    nowUserID);
+                                                    userID);
                 }
 
                 ComDB.SQL.Commit();
