@@ -9,7 +9,7 @@ using B = ComUtil.String;
 namespace Floral.Tests
 {
     /// <summary>
-    /// DBアクセス（003_AppDB）：新しいSQLiteファイルに、テーブル作成・登録・検索・更新・削除と楽観ロック（Koshin*のチェック値）
+    /// DBアクセス（AppDB）：新しいSQLiteファイルに、テーブル作成・登録・検索・更新・削除と楽観ロック（Koshin*のチェック値）
     /// </summary>
     public class AppDbTest
     {

@@ -12,7 +12,7 @@ using ENC = ComConst.ENCODE.TYPE;
 namespace Floral.Tests
 {
     /// <summary>
-    /// 共通処理（008_ComUtil）：画面の入力チェック・変換・ファイル・画像が頼るルール
+    /// 共通処理（ComUtil）：画面の入力チェック・変換・ファイル・画像が頼るルール
     /// </summary>
     public class ComUtilTest
     {

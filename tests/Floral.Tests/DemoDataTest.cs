@@ -6,7 +6,7 @@ using Xunit;
 namespace Floral.Tests
 {
     /// <summary>
-    /// デモデータ登録（005_AppUtil）の拒否：ファイルが無い・列数が違う・空。登録済みのデータは消さず、何も登録しない
+    /// デモデータ登録（AppUtil）の拒否：ファイルが無い・列数が違う・空。登録済みのデータは消さず、何も登録しない
     /// </summary>
     public class DemoDataTest
     {

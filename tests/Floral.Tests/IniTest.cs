@@ -5,7 +5,7 @@ using Xunit;
 namespace Floral.Tests
 {
     /// <summary>
-    /// 設定ファイル（007_01ComSetting）：カレントフォルダーの./system.iniを、Win32の代わりのライブラリ（stubs/win32）で読み書きする
+    /// 設定ファイル（ComSetting）：カレントフォルダーの./system.iniを、Win32の代わりのライブラリ（stubs/win32）で読み書きする
     /// </summary>
     public class IniTest
     {

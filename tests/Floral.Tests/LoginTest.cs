@@ -5,7 +5,7 @@ using Xunit;
 namespace Floral.Tests
 {
     /// <summary>
-    /// ログイン画面（009_Login）
+    /// ログイン画面（Login）
     /// </summary>
     public class LoginTest
     {

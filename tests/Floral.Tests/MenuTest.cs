@@ -6,7 +6,7 @@ using Xunit;
 namespace Floral.Tests
 {
     /// <summary>
-    /// メニュー画面（011_Menu）
+    /// メニュー画面（Menu）
     /// </summary>
     public class MenuTest
     {
