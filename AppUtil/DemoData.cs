@@ -389,22 +389,13 @@ namespace AppUtil
                     {
                         // 画像指定あり
                         System.Drawing.Image drawImage = null;
-                        System.IO.FileStream drawFileStream = null;
                         try
                         {
-                            drawFileStream = new System.IO.FileStream(gazoPath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                            drawImage = System.Drawing.Image.FromStream(new System.IO.MemoryStream(new System.IO.BinaryReader(drawFileStream).ReadBytes((int)drawFileStream.Length)));
+                            drawImage = ComUtil.Image.FilePathToImage(gazoPath);
                         }
                         catch (Exception ex)
                         {
                             ComUtil.Log.OutputLog(ex.Message);
-                        }
-                        finally
-                        {
-                            if (drawFileStream != null)
-                            {
-                                drawFileStream.Close();
-                            }
                         }
                         try
                         {
